@@ -21,5 +21,19 @@ namespace ProfileScreens.Tests
         {
             return Activator.CreateInstance(typeof(flvwsngadl).Assembly.GetType("ProfileScreens." + name, true));
         }
+
+        /// <summary>
+        /// The context items the host passes; a hook must leave them as passed.
+        /// </summary>
+        public static Dictionary<string, object> Items()
+        {
+            return new Dictionary<string, object> { { "user", "demo" } };
+        }
+
+        public static void AssertAsPassed(Dictionary<string, object> passed, Dictionary<string, object> items)
+        {
+            Assert.Same(passed, items);
+            Assert.Equal("demo", Assert.Single(items).Value);
+        }
     }
 }
