@@ -27,8 +27,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	 public IControl GetControl(string sControlID)
 	{		try
 		{
-			IControl oControl = null;
-			return oControl;
+			return null;
 		}
 		catch(Exception exx)
 		{
@@ -104,8 +103,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IGlobalVariable oGlobalVariable = null;
-			return oGlobalVariable;
+			return null;
 		}
 		catch(Exception exx)
 		{
@@ -684,8 +682,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl oControl = null;
-			return oControl;
+			return null;
 		}
 		catch(Exception exx)
 		{
@@ -699,8 +696,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl oControl = null;
-			return oControl;
+			return null;
 		}
 		catch(Exception exx)
 		{
@@ -714,8 +710,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl oControl = null;
-			return oControl;
+			return null;
 		}
 		catch(Exception exx)
 		{
@@ -729,8 +724,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl oControl = null;
-			return oControl;
+			return null;
 		}
 		catch(Exception exx)
 		{
@@ -744,8 +738,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl oControl = null;
-			return oControl;
+			return null;
 		}
 		catch(Exception exx1)
 		{
@@ -759,8 +752,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IControl oControl = null;
-			return oControl;
+			return null;
 		}
 		catch(Exception exx1)
 		{
@@ -1040,8 +1032,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IGlobalVariable oGlobalVariable = null;
-			return oGlobalVariable;
+			return null;
 		}
 		catch(Exception exx)
 		{
@@ -1055,8 +1046,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 	{
 		try
 		{
-			IGlobalVariable oGlobalVariable = null;
-			return oGlobalVariable;
+			return null;
 		}
 		catch(Exception exx)
 		{

@@ -26,10 +26,9 @@ namespace ProfileScreens
         public IControl GetControl(string sControlID)
         {
             // A null return means no control is supplied from here.
-            IControl nodeControlData = null;
             try
             {
-                return nodeControlData;
+                return null;
             }
             catch (Exception exx)
             {
@@ -49,11 +48,9 @@ namespace ProfileScreens
         {
             // The default is string.Empty, not null, so callers that read the value can use it
             // without a null check.
-            string sValue = string.Empty;
-
             try
             {
-                return sValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -98,10 +95,9 @@ namespace ProfileScreens
         public IGlobalVariable GetVariable(string sVariable)
         {
             // Null means this screen supplies no global variable of its own.
-            IGlobalVariable globalVariable = null;
             try
             {
-                return globalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -132,10 +128,9 @@ namespace ProfileScreens
         {
             // The instance count defaults to 1, so callers treat every data item as having a
             // single instance. Returning 0 here would present items as having no rows.
-            long sInstance = 1;
             try
             {
-                return sInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -225,11 +220,10 @@ namespace ProfileScreens
         public string GetDisplayURL(string sTabName)
         {
             // The empty string keeps callers that use the URL without a null check working.
-            string displayURL = "";
             try
             {
                 //target URL dummy value to avoid null reference.
-                return displayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -713,10 +707,9 @@ namespace ProfileScreens
         /// </summary>
         public IControl GetControl_Start(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            IControl nodeControlData = null;
             try
             {
-                return nodeControlData;
+                return null;
             }
             catch (Exception exx)
             {
@@ -727,10 +720,9 @@ namespace ProfileScreens
 
         public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl nodeControlData = null;
             try
             {
-                return nodeControlData;
+                return null;
             }
             catch (Exception exx)
             {
@@ -744,10 +736,9 @@ namespace ProfileScreens
         /// </summary>
         public IControl GetControl_End(ref Dictionary<string, object> htContextItems, ref string sControlID)
         {
-            IControl nodeControlData = null;
             try
             {
-                return nodeControlData;
+                return null;
             }
             catch (Exception exx)
             {
@@ -758,10 +749,9 @@ namespace ProfileScreens
 
         public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
         {
-            IControl nodeControlData = null;
             try
             {
-                return nodeControlData;
+                return null;
             }
             catch (Exception exx)
             {
@@ -776,10 +766,9 @@ namespace ProfileScreens
         /// </summary>
         public IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl nodeControlData = null;
             try
             {
-                return nodeControlData;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -790,10 +779,9 @@ namespace ProfileScreens
 
         public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
         {
-            IControl nodeControlData = null;
             try
             {
-                return nodeControlData;
+                return null;
             }
             catch (Exception exx1)
             {
@@ -809,11 +797,10 @@ namespace ProfileScreens
         /// </summary>
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sValue = string.Empty;
             try
             {
                 // string.Empty is the default passthrough value for data items.
-                return sValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -825,10 +812,9 @@ namespace ProfileScreens
 
         public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = string.Empty;
             try
             {
-                return sValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -840,10 +826,9 @@ namespace ProfileScreens
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems)
         {
-            string sValue = string.Empty;
             try
             {
-                return sValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -855,10 +840,9 @@ namespace ProfileScreens
 
         public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
         {
-            string sValue = string.Empty;
             try
             {
-                return sValue;
+                return string.Empty;
             }
             catch (Exception exx)
             {
@@ -874,10 +858,9 @@ namespace ProfileScreens
         /// </summary>
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            string sValue = string.Empty;
             try
             {
-                return sValue;
+                return string.Empty;
             }
             catch (Exception exx1)
             {
@@ -888,10 +871,9 @@ namespace ProfileScreens
 
         public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
         {
-            string sValue = string.Empty;
             try
             {
-                return sValue;
+                return string.Empty;
             }
             catch (Exception exx1)
             {
@@ -906,10 +888,9 @@ namespace ProfileScreens
         /// </summary>
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long sInstance = 1;
             try
             {
-                return sInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -921,10 +902,9 @@ namespace ProfileScreens
 
         public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long sInstance = 1;
             try
             {
-                return sInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -936,10 +916,9 @@ namespace ProfileScreens
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems)
         {
-            long sInstance = 1;
             try
             {
-                return sInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -951,10 +930,9 @@ namespace ProfileScreens
 
         public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
         {
-            long sInstance = 1;
             try
             {
-                return sInstance;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -969,10 +947,9 @@ namespace ProfileScreens
         /// </summary>
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Dictionary<string, object> htContextItems, ref Exception exx)
         {
-            long sInstance = 1;
             try
             {
-                return sInstance;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -983,10 +960,9 @@ namespace ProfileScreens
 
         public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
         {
-            long sInstance = 1;
             try
             {
-                return sInstance;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -1093,10 +1069,9 @@ namespace ProfileScreens
         /// </summary>
         public IGlobalVariable GetVariable(ref string sVariable, ref Dictionary<string, object> htContextItems)
         {
-            IGlobalVariable globalVariable = null;
             try
             {
-                return globalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1107,10 +1082,9 @@ namespace ProfileScreens
 
         public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
         {
-            IGlobalVariable globalVariable = null;
             try
             {
-                return globalVariable;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1773,10 +1747,9 @@ namespace ProfileScreens
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            object objVal = null;
             try
             {
-                return objVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1787,10 +1760,9 @@ namespace ProfileScreens
 
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {
-            object objVal = null;
             try
             {
-                return objVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1802,10 +1774,9 @@ namespace ProfileScreens
 
         public object GetContextValue_End(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {
-            object objVal = null;
             try
             {
-                return objVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1816,10 +1787,9 @@ namespace ProfileScreens
 
         public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
         {
-            object objVal = null;
             try
             {
-                return objVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1833,10 +1803,9 @@ namespace ProfileScreens
         /// </summary>
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
-            object objVal = null;
             try
             {
-                return objVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1847,10 +1816,9 @@ namespace ProfileScreens
 
         public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
         {
-            object objVal = null;
             try
             {
-                return objVal;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2094,11 +2062,10 @@ namespace ProfileScreens
         /// </summary>
         public string GetDisplayURL_End(ref string sTabName)
         {
-            string displayURL = "";
             try
             {
 
-                return displayURL;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2109,11 +2076,10 @@ namespace ProfileScreens
 
         public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
         {
-            string displayURL = "";
             try
             {
 
-                return displayURL;//target URL dummy value to avoid null reference.
+                return "";//target URL dummy value to avoid null reference.
             }
             catch (Exception exx)
             {
