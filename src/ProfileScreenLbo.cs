@@ -1908,7 +1908,7 @@ namespace ProfileScreens
                 // callback thread of the asynchronous hooks below. The cast also needs the session
                 // entry to hold an ISessionManager. Either failure ends up in the empty catch.
                 ISessionManager objSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage objMessages = (IMessage)objSessionManager.GetMessageObject();
+                IMessage objMessages = objSessionManager.GetMessageObject();
                 // The arguments go in the order error number, message text, method description, an
                 // empty field, and the fixed value "5". Callers pass the method text first, so the
                 // argument order here differs from the order of FillMessageObject's own
