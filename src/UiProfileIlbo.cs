@@ -155,7 +155,7 @@ public class UiProfileIlbo  : IILBO, IContext, IIlboCallOut
 
 	#endregion
 
-	#region User_message
+	#region PreProcess
 
 	public bool PreProcess1()
 	{

@@ -267,7 +267,7 @@ namespace ProfileScreens
                         }
                 }
 
-    #region Constructor_After_AddInfo User Partial Methods
+    #region Constructor_After_AddViewInfo User Partial Methods
 
     public  bool Constructor_After_AddViewInfo(ref Dictionary<string, object> htContextItems)
         {
